@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class PlayerSyncMovement : MonoBehaviour
 {
+	public GameObject Player;
+	Vector3 realPosition, sendPosition;
+	Quaternion realRotation, sendRotation;
 	public PlayerSyncMovement()
 	{
 		realPosition = Vector3.zero;
