@@ -1,8 +1,6 @@
 #:property EnableDefaultCompileItems=true
 using UnityEngine;
-var owner = new PlayerSyncMovement { Player = new() };
-owner.Player.transform.position = new( 4, 0, 2 );
-owner.Player.transform.rotation = new( 0, 1, 0, 0 );
+var owner = new PlayerSyncMovement { Player = new() { transform = { position = new( 4, 0, 2 ), rotation = new( 0, 1, 0, 0 ) } } };
 owner.networkView.isMine = true;
 var remote = new PlayerSyncMovement { Player = new() };
 var stream = new BitStream { isWriting = true };
