@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class PlayerSyncMovement : MonoBehaviour
+public class PlayerSyncMovement : MonoBehaviour
 {
 	public GameObject Player;
 	Vector3 realPosition, sendPosition;
